@@ -1,0 +1,39 @@
+namespace ELBELIA.Model.Duty
+{
+    /// <summary>
+    /// 值班日志需要登记的项目表
+    /// </summary>
+    public class Tb_Duty_ProjectDutyRegister : BaseModel
+    {
+        /// <summary>
+        /// 项目部模板Id
+        /// </summary>
+        public string ProjectTemplateID { get; set; }
+
+        /// <summary>
+        /// 排序
+        /// </summary>
+        public int Sort { get; set; }
+
+        /// <summary>
+        /// 值班登记项
+        /// </summary>
+        public string DutyRegister { get; set; }
+
+        /// <summary>
+        /// 工作路要求（点检标准）
+        /// </summary>
+        public string GuidelinesForWork { get; set; }
+
+        /// <summary>
+        /// 是否必填
+        /// </summary>
+        public int IsMustFill { get; set; }
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string Remark { get; set; }
+
+    }
+}
