@@ -40,55 +40,55 @@ namespace ELBELIA.Model.Emergency
         /// Marked as key and as written on insert; only Add-flagged members are set when a row is
         /// created.
         /// </summary>
-        [DataMember(Key = true, Add = true)]
+        [DataMemberAttribute(Key = true, Add = true)]
         public string ID { get; set; }
 
         /// <summary>
         /// 新增人员ID
         /// </summary>
-        [DataMember(Add = true)]
+        [DataMemberAttribute(Add = true)]
         public string AddUserId { get; set; }
 
         /// <summary>
         /// 新增时间
         /// </summary>
-        [DataMember(Add = true)]
+        [DataMemberAttribute(Add = true)]
         public DateTime? AddTime { get; set; }
      
         /// <summary>
         /// 删除人
         /// </summary>
-        [DataMember(View=true)]
+        [DataMemberAttribute(View=true)]
         public string DelUserId { get; set; }
 
         /// <summary>
         /// 删除时间
         /// </summary>
-        [DataMember(View = true)]
+        [DataMemberAttribute(View = true)]
         public DateTime? DelTime { get; set; }
 
         /// <summary>
         /// 修改人
         /// </summary>
-        [DataMember(Update=true)]
+        [DataMemberAttribute(Update=true)]
         public string UpdateUserId { get; set; }
 
         /// <summary>
         /// 修改时间
         /// </summary>
-        [DataMember(Update=true)]
+        [DataMemberAttribute(Update=true)]
         public DateTime? UpdateTime { get; set; }
 
         /// <summary>
         /// 长时间
         /// </summary>
-        [DataMember(View=true)]
+        [DataMemberAttribute(View=true)]
         public long? LongTimeStamp { get; set; }
 
         /// <summary>
         /// 设置为 0 (删除以后修改)
         /// </summary>
-        [DataMember(Add=true)]
+        [DataMemberAttribute(Add=true)]
         public int IsDelete { get; set; } = 0;
 
       

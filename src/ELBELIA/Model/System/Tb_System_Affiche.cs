@@ -1,5 +1,5 @@
 using System;
-namespace ELBELIA.Model.System
+namespace ELBELIA.Model.Sys
 {
 	/// <summary>
 	/// 公告通知表

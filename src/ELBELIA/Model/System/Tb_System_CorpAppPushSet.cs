@@ -1,6 +1,6 @@
 using System;
 
-namespace ELBELIA.Model.System
+namespace ELBELIA.Model.Sys
 {
 	///<summary>
 	///应用的启用情况表.
